@@ -16,7 +16,6 @@ public partial class SheetLang : IEnumerable {
 	/// This is the single backing store for every accessor in the class. Row order here defines
 	/// what each named accessor returns.
 	/// </summary>
-	Lang[] _rows;
 	/// <summary>
 	/// This reads the backing array directly, so it throws NullReferenceException if _rows has not
 	/// been assigned.

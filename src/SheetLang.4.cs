@@ -10,7 +10,6 @@ namespace DataTypes {
 		/// null they throw NullReferenceException. Nothing is cached: each getter reads the field
 		/// when called, so if the array is replaced, the next read sees the new one.
 		/// </summary>
-		Lang[] _rows;
 		/// <summary>
 		/// Indices run without gaps, one row per key, so a key is bound only to its position in the
 		/// sheet. Inserting, removing or reordering a row ahead of an entry shifts every later

@@ -7,7 +7,6 @@ namespace DataTypes
 	public partial class SheetLang : IEnumerable
 	{
 		// Rows
-        private Lang[] _rows;
 		
 		// Properties
 		public Lang ho11_mask { get { return _rows[786]; } }
