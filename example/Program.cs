@@ -20,9 +20,11 @@ class Program
 		}
 		foreach (string key in args)
 		{
-			if (lang.ContainsKey(key)) Print(lang[key]);
-			if (scenes.ContainsKey(key)) Print(scenes[key]);
-			if (!lang.ContainsKey(key) && !scenes.ContainsKey(key)) Console.WriteLine(key + ": no row has this key");
+			Lang text = lang[key];
+			Scenes scene = scenes[key];
+			if (text != null) Print(text);
+			if (scene != null) Print(scene);
+			if (text == null && scene == null) Console.WriteLine(key + ": no row has this key");
 		}
 	}
 

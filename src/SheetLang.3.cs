@@ -13,10 +13,6 @@ public partial class SheetLang : IEnumerable {
     }
 
 	/// <summary>
-	/// This is the single backing store for every accessor in the class. Row order here defines
-	/// what each named accessor returns.
-	/// </summary>
-	/// <summary>
 	/// This reads the backing array directly, so it throws NullReferenceException if _rows has not
 	/// been assigned.
 	/// </summary>

@@ -4,13 +4,6 @@ using DataTypes;
 namespace DataTypes {
 	public partial class SheetLang : IEnumerable {
 		/// <summary>
-		/// Backing rows of the loaded language sheet. Every accessor below reads this array at a
-		/// fixed position. The array must hold at least 786 rows, since the highest index used is
-		/// 785. With fewer rows the getters throw IndexOutOfRangeException, and if the field is
-		/// null they throw NullReferenceException. Nothing is cached: each getter reads the field
-		/// when called, so if the array is replaced, the next read sees the new one.
-		/// </summary>
-		/// <summary>
 		/// Indices run without gaps, one row per key, so a key is bound only to its position in the
 		/// sheet. Inserting, removing or reordering a row ahead of an entry shifts every later
 		/// index by one. The affected accessors then return another item's translation without any

@@ -6,8 +6,6 @@ namespace DataTypes
 {
 	public partial class SheetLang : IEnumerable
 	{
-		// Rows
-		
 		// Properties
 		public Lang ho11_mask { get { return _rows[786]; } }
 		/// <summary>
