@@ -12,10 +12,6 @@ namespace DataTypes
 		public string fr;
 		public string de;
 		public string nl;
-		public Lang()
-		{
-
-		}
 		public Lang(string id,string value,string en,string fr,string de,string nl)
 		{
 			this.id=id;
