@@ -26,6 +26,8 @@ public class SheetLangTests
 		Assert.Equal(new[] { "play", "Играть", "Play", "Jouer", "Spielen", "Spelen" },
 			new[] { play.id, play.value, play.en, play.fr, play.de, play.nl });
 		Assert.True(sheet.ContainsKey("play"));
+		// The French game description names Japan, as every other language does.
+		Assert.All(new[] { sheet["desc1"], sheet["desc2"] }, row => Assert.Contains("Japon", row.fr));
 	}
 
 	[Fact]
