@@ -1,5 +1,4 @@
 using System.Collections;
-using DataTypes;
 
 namespace DataTypes {
 	public partial class SheetLang : IEnumerable {

@@ -62,7 +62,7 @@ public partial class SheetLang : IEnumerable {
 	}
 	public Lang Random() {
 		// The int overload of Range excludes its upper bound, so the pick is 0 to Length-1; with
-		// 389 rows it is 0 to 388. On an empty table Range(0,0) returns 0 and the indexing throws
+		// 1061 rows it is 0 to 1060. On an empty table Range(0,0) returns 0 and the indexing throws
 		// instead of returning null. The pick uses Unity's shared random state, so seeding that
 		// state elsewhere also changes which entry comes back.
 		return _rows[UnityEngine.Random.Range(0,_rows.Length)];
